@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.Abp.LowCode;
+
+public class LowCodeApplicationContractsModule : AbpModule
+{
+}
